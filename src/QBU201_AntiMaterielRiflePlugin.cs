@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using System.IO;
 using System.Reflection;
 using UnityEngine;
@@ -7,8 +8,12 @@ using OtherLoader;
 
 namespace BRAMETIA.QBU201_AntiMaterielRifle
 {
+    [BepInPlugin("BRAMETIA.QBU201_AntiMaterielRifle", "QBU201_AntiMaterielRifle", "1.0.0")]
     public partial class QBU201_AntiMaterielRiflePlugin : BaseUnityPlugin
     {
+        internal static new ManualLogSource Logger;
+        internal static string BasePath;
+
         // Awake is called when your plugin is created. Use this to set up your mod.
         void Awake()
         {
